@@ -1,0 +1,12 @@
+namespace QUASAREL.ServerLib.WebLogger
+{
+    /// <summary>
+    /// Marks which side a log entry came from.
+    /// </summary>
+    public enum LogSource
+    {
+        Client,
+        Server,
+        Aspx
+    }
+}
