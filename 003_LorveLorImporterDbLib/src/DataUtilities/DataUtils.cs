@@ -27,7 +27,7 @@ namespace LorveLorImporter.DbLib.DataUtilities
             bool exists = false;
             // The connection is disposed once the check returns, so each call opens its own
             // connection.
-            using (SqlConnection conn = DbConnection.GetAXImporterDbConnection()) {
+            using (SqlConnection conn = DataAccess.DbConnection.GetAXImporterDbConnection()) {
                 exists = SqlUtils.TableRowExists(conn, tableName, keyName, keyValue);
             }
             return exists;

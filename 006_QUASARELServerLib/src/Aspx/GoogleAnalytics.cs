@@ -81,7 +81,7 @@ namespace QUASAREL.ServerLib.Aspx
 			{
 				// Matching is case-insensitive against the application's physical path.
 				string applicationName = HostingEnvironment.ApplicationPhysicalPath.Trim().ToLower();
-				System.Collections.Specialized.NameValueCollection appSettings = WebConfiguration.AppSettings();
+				global::System.Collections.Specialized.NameValueCollection appSettings = WebConfiguration.AppSettings();
 				foreach (string key in appSettings)
 				{
 					if(key.Trim().ToLower().StartsWith(("GOOGLE_ANALYTICS_").ToLower()))

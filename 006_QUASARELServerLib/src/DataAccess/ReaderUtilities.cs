@@ -67,7 +67,7 @@ namespace QUASAREL.ServerLib.DataAccess
             return CheckString(yesNo ? "1" : "0");
         }
 
-        public static String IntToString(int intValue)
+        public static String IntToString(this int intValue)
         {
             return CheckString(intValue.ToString());
         }
@@ -79,14 +79,14 @@ namespace QUASAREL.ServerLib.DataAccess
             return CheckString(doubleValue.ToString("F2").Replace(',', '.'));
         }
 
-        public static String DateToString(DateTime date)
+        public static String DateToString(this DateTime date)
         {
             // The slashes are culture-dependent date separators in a custom format, so some
             // cultures output a different character.
             return CheckString(date.ToString("yyyy/MM/dd HH:mm:ss"));
         }
 
-        public static string CheckString(string str)
+        public static string CheckString(this string str)
         {
             if (!string.IsNullOrEmpty(str)) return str;
             else return String.Empty;

@@ -7,6 +7,17 @@ namespace QUASAREL.ServerLib.WebLogger
     {
         Client,
         Server,
-        Aspx
+        Aspx,
+        AUTOAXIMPORTER,
+        AxlibError,
+        CONVERSIE,
+        Console,
+        ConversionService,
+        Epos,
+        EventLog,
+        Exec,
+        Library,
+        None,
+        Program
     }
 }

@@ -18,7 +18,7 @@ namespace QUASAREL.ServerLib.WebLogger
 			// Any failure while writing is swallowed, so logging never throws to the caller.
 			try
 			{
-				using(System.IO.StreamWriter writer = System.IO.File.AppendText(logPath))
+				using(global::System.IO.StreamWriter writer = global::System.IO.File.AppendText(logPath))
 				{
 					string source = "?";
 					if (logSource == LogSource.Client)  source = "C";
@@ -89,7 +89,7 @@ namespace QUASAREL.ServerLib.WebLogger
 		}
 		private static string GenerateLogFile(string baseFileName)
 		{
-			System.IO.Directory.CreateDirectory(LogDirName);
+			global::System.IO.Directory.CreateDirectory(LogDirName);
 			return (LogDirName + LogFileName(baseFileName));
 		}
 		/// <summary>
