@@ -1,16 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
+using QUASAREL.ServerLib.Configuration;
 using QUASAREL.ServerLib.General;
 using QUASAREL.ServerLib.System;
+using QUASAREL.ServerLib.WebLogger;
+using QUASAREL.ServerLib.Xml;
 using Xunit;
 
 namespace AutoAXImporter.Tests
 {
     public class ServerLibTests
     {
+        public class FolderSettings
+        {
+            public string edtAXFolder { get; set; }
+            public List<string> Names { get; set; }
+        }
+
         [Fact]
-        public void InsertExtensionPutsTheNewExtensionBeforeTheOldOne()
+        public void SerializationRoundTripsAnObjectThroughAFile()
+        {
+            string file = Path.GetTempFileName();
+            var written = new FolderSettings { edtAXFolder = "C:\\AX", Names = new List<string> { "a", "b" } };
+            Assert.True(Serialization.SerializeObjectToFile(written, file));
+            var read = Serialization.DeserializeObjectFromFile<FolderSettings>(file);
+            Assert.Equal("C:\\AX", read.edtAXFolder);
+            Assert.Equal(new[] { "a", "b" }, read.Names);
+            File.WriteAllText(file, "no xml");
+            Assert.Null(Serialization.DeserializeObjectFromFile<FolderSettings>(file));
+        }
+
+        [Fact]
+        public void OutputFileNamesAreBuiltFromFolderAndExtension()
         {
             Assert.Equal("a.Export.xml", "a.xml".InsertExtension("Export"));
+            Assert.Equal("C:\\out\\", "C:\\out//".SetTrailingDelimiter('\\'));
+            Assert.Equal("C:\\out", "C:\\out\\".RemoveTrailingDelimiter());
+            Assert.Equal("/x", "\\\\x".SetStartingDelimiter('/'));
+        }
+
+        [Fact]
+        public void LoggerAppendsAStampedLineToTheDailyFile()
+        {
+            string marker = Guid.NewGuid().ToString();
+            Logger.WriteToLog(LogSource.Server, marker);
+            string file = Logger.GenerateDefaultLogFileName(LogSource.Server);
+            Assert.EndsWith("ServerEvents_" + DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day + ".log", file);
+            string line = Array.Find(File.ReadAllLines(file), l => l.Contains(marker));
+            Assert.StartsWith("[S] ", line);
+            Assert.EndsWith("\t" + marker, line);
+        }
+
+        [Fact]
+        public void WebConfigurationReadsAppSettingsAndTheMachineSpecificKey()
+        {
+            Assert.Equal("127.0.0.1", WebConfiguration.AppSettings("MAIL_HOST_FOR_SMTP"));
+            var map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("SETTING_" + Environment.MachineName);
+            config.AppSettings.Settings.Add("SETTING_" + Environment.MachineName, "this machine");
+            config.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+            Assert.Equal("this machine", WebConfiguration.MachineAppSetting("SETTING"));
         }
     }
 }

@@ -5,7 +5,7 @@ namespace AXImporterLib.Validation
 {
     public static class Validator
     {
-        public enum ValidatorResult { OK=0, NOK=1, BYPASS=2 };
+        public enum ValidatorResult { OK=0, NOK=1, BYPASS=2, ValidationOk=OK, ValidationNOK=NOK, WebServiceProblem=BYPASS };
 
         public static ValidatorResult ValidateAXImporter(string companyID, Guid companyGuid)
         {
