@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.IO;
 using IxroRio;
-using IxroRio.Entities;
 using IxroRio.General;
 using QUASAREL.ServerLib.WebLogger;
 using QUASAREL.ServerLib.Xml;

@@ -749,7 +749,7 @@ namespace IxroRio.Conversion
         private bool TryCallPreparationFunction(string functionName, AXData axData, AX2QuarofenConfigData axConfig,
             out bool delegateResult)
         {
-            var convertDelegate =
+            var convertDelegate = (ConvertDelegate)
                 ReflectionUtils.GetStaticMethod<ConvertDelegate>(
                     typeof(PreparationFunctions), functionName);
             return TryCallStaticFunction(convertDelegate, axData, axConfig, out delegateResult);
@@ -758,7 +758,7 @@ namespace IxroRio.Conversion
         private bool TryCallTotalFunction(string functionName, AXData axData, AX2QuarofenConfigData axConfig,
             out bool delegateResult)
         {
-            var convertDelegate =
+            var convertDelegate = (ConvertDelegate)
                 ReflectionUtils.GetStaticMethod<ConvertDelegate>(
                     typeof(TotalFunctions), functionName);
             return TryCallStaticFunction(convertDelegate, axData, axConfig, out delegateResult);
@@ -767,7 +767,7 @@ namespace IxroRio.Conversion
         private bool TryCallEnumFunction(string functionName, AXData axData, AX2QuarofenConfigData axConfig,
             out bool delegateResult)
         {
-            var convertDelegate =
+            var convertDelegate = (ConvertDelegate)
                 ReflectionUtils.GetStaticMethod<ConvertDelegate>(
                     typeof(EnumFunctions), functionName);
             return TryCallStaticFunction(convertDelegate, axData, axConfig, out delegateResult);

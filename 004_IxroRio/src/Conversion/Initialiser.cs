@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using LorveLorImporter.DataModelLib.SqlModelData;
 using IxroRio.AXModel;
 using IxroRio.QuarofenModel;
-using IxroRio.QuarofenModel.ScenarioUtils;
+using static IxroRio.QuarofenModel.ScenarioUtils;
 
 namespace IxroRio.Conversion
 {
@@ -14,6 +14,7 @@ namespace IxroRio.Conversion
     internal static class Initialiser
     {
         private const string APPLICATION = "AXImporter";
+        public const int MAX_LENINGDELEN = 5;
         private static string _bedrijfsNaam;
         private static string _achterNaam;
         private static string _codeLeningMij;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using IxroRio.AXModel;
 using IxroRio.QuarofenModel;
-using IxroRio.QuarofenModel.ScenarioUtils;
+using static IxroRio.QuarofenModel.ScenarioUtils;
 using IxroRio.Configuration;
 using QUASAREL.ServerLib.General;
 

@@ -230,16 +230,16 @@ namespace IxroRio.Conversion
 
         public static class DekkingData
         {
-            public static VerzekeringUtils.EigenaarType Verzekerde { get; set; }
-            public static VerzekeringUtils.EigenaarType EersteVerzekerde { get; set; }
-            public static VerzekeringUtils.EigenaarType TweedeVerzekerde { get; set; }
+            public static QuarofenModel.VerzekeringUtils.EigenaarType Verzekerde { get; set; }
+            public static QuarofenModel.VerzekeringUtils.EigenaarType EersteVerzekerde { get; set; }
+            public static QuarofenModel.VerzekeringUtils.EigenaarType TweedeVerzekerde { get; set; }
             public static string ProductGuid { get; set; }
 
             public static void Clear()
             {
-                // Insured parties revert to None so a previous product's coverage owner isn't
+                // Insured parties revert to EigenaarGeen so a previous product's coverage owner isn't
                 // reused.
-                Verzekerde = EersteVerzekerde = TweedeVerzekerde = VerzekeringUtils.EigenaarType.None;
+                Verzekerde = EersteVerzekerde = TweedeVerzekerde = QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarGeen;
                 ProductGuid = string.Empty;
             }
         }

@@ -12,7 +12,7 @@ using LorveLorImporter.DataModelLib;
 using IxroRio.Configuration;
 using IxroRio.AXModel;
 using IxroRio.QuarofenModel;
-using IxroRio.QuarofenModel.ScenarioUtils;
+using static IxroRio.QuarofenModel.ScenarioUtils;
 
 namespace IxroRio.Conversion
 {
@@ -1559,10 +1559,10 @@ namespace IxroRio.Conversion
                     // The insured person falls back from the insured to the policyholder to the
                     // beneficiary.
                     TempData.DekkingData.Verzekerde = VerzekeringUtils.DetermineVerzekerde(axDataList, axData.AXPath);
-                    if (TempData.DekkingData.Verzekerde.Equals(VerzekeringUtils.EigenaarType.EigenaarGeen))
+                    if (TempData.DekkingData.Verzekerde.Equals(QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarGeen))
                     {
                         TempData.DekkingData.Verzekerde = VerzekeringUtils.DetermineVerzekeringNemer(axDataList, axData.AXPath);
-                        if (TempData.DekkingData.Verzekerde.Equals(VerzekeringUtils.EigenaarType.EigenaarGeen))
+                        if (TempData.DekkingData.Verzekerde.Equals(QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarGeen))
                         {
                             TempData.DekkingData.Verzekerde = VerzekeringUtils.DetermineBegunstigde(axDataList, axData.AXPath);
                         }
@@ -1733,11 +1733,11 @@ namespace IxroRio.Conversion
                     axVerzekerdKap.Skip = true;
                     // The first amount goes to whoever is the first insured and the second to the
                     // second insured; an insured who is neither client nor partner writes nothing.
-                    if (TempData.DekkingData.EersteVerzekerde.Equals(VerzekeringUtils.EigenaarType.EigenaarClient))
+                    if (TempData.DekkingData.EersteVerzekerde.Equals(QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarClient))
                     {
                         success = success && xmlHandler.WriteQuarofenDataModel(VerzekeringUtils.DetermineVerzekeringsTarget(axDataList, leningDeelIndex, verzekeringsVorm, vrstContr), axVerzekerdKap.AXValue);
                     }
-                    else if (TempData.DekkingData.EersteVerzekerde.Equals(VerzekeringUtils.EigenaarType.EigenaarPartner))
+                    else if (TempData.DekkingData.EersteVerzekerde.Equals(QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarPartner))
                     {
                         success = success && xmlHandler.WriteQuarofenDataModel(VerzekeringUtils.DetermineVerzekeringsTarget(axDataList, leningDeelIndex, verzekeringsVorm, partnContr), axVerzekerdKap.AXValue);
                     }
@@ -1755,11 +1755,11 @@ namespace IxroRio.Conversion
                 if (axVerzekerdKap2 != null && axVerzekerdKap2.HasPositiveValue)
                 {
                     axVerzekerdKap2.Skip = true;
-                    if (TempData.DekkingData.TweedeVerzekerde.Equals(VerzekeringUtils.EigenaarType.EigenaarClient))
+                    if (TempData.DekkingData.TweedeVerzekerde.Equals(QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarClient))
                     {
                         success = success && xmlHandler.WriteQuarofenDataModel(VerzekeringUtils.DetermineVerzekeringsTarget(axDataList, leningDeelIndex, verzekeringsVorm, vrstContr), axVerzekerdKap2.AXValue);
                     }
-                    else if (TempData.DekkingData.TweedeVerzekerde.Equals(VerzekeringUtils.EigenaarType.EigenaarPartner))
+                    else if (TempData.DekkingData.TweedeVerzekerde.Equals(QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarPartner))
                     {
                         success = success && xmlHandler.WriteQuarofenDataModel(VerzekeringUtils.DetermineVerzekeringsTarget(axDataList, leningDeelIndex, verzekeringsVorm, partnContr), axVerzekerdKap2.AXValue);
                     }
@@ -1927,7 +1927,7 @@ namespace IxroRio.Conversion
                     }
 
                     TempData.DekkingData.Verzekerde = VerzekeringUtils.DetermineContractant(axDataList, axData.AXPath);
-                    if (TempData.DekkingData.Verzekerde.Equals(VerzekeringUtils.EigenaarType.EigenaarGeen))
+                    if (TempData.DekkingData.Verzekerde.Equals(QuarofenModel.VerzekeringUtils.EigenaarType.EigenaarGeen))
                     {
                         TempData.DekkingData.Verzekerde = VerzekeringUtils.DetermineDebiteur(axDataList, axData.AXPath);
                     }

@@ -327,8 +327,8 @@ namespace IxroRio.Conversion
 
             bool ownerIsClient = false;
             bool ownerIsPartner = false;
-            string clientID = ClientID(axDataList);
-            string partnerID = PartnerID(axDataList);
+            string clientID = GlobalUtils.ClientID(axDataList);
+            string partnerID = GlobalUtils.PartnerID(axDataList);
 
             // The role path is built by swapping the coverage code element for the role element,
             // so codeDekkingPath must contain either CodeFinancieleDekking or CodeBancaireDekking.
@@ -338,7 +338,7 @@ namespace IxroRio.Conversion
             if (!codeDekkingPath.Contains(codeDekkingString))
                 codeDekkingString = "CodeBancaireDekking";
 
-            AXData verzekeringNemer = FindUsableData(axDataList, codeDekkingPath.Replace(codeDekkingString, persoonsPath + "[0]/RefPartijNAWData/ID"));
+            AXData verzekeringNemer = GlobalUtils.FindUsableData(axDataList, codeDekkingPath.Replace(codeDekkingString, persoonsPath + "[0]/RefPartijNAWData/ID"));
 
             if ((verzekeringNemer != null) && (!string.IsNullOrEmpty(verzekeringNemer.AXValue)))
             {
@@ -357,7 +357,7 @@ namespace IxroRio.Conversion
                 }
             }
 
-            verzekeringNemer = FindUsableData(axDataList, codeDekkingPath.Replace(codeDekkingString, persoonsPath + "[1]/RefPartijNAWData/ID"));
+            verzekeringNemer = GlobalUtils.FindUsableData(axDataList, codeDekkingPath.Replace(codeDekkingString, persoonsPath + "[1]/RefPartijNAWData/ID"));
             if ((verzekeringNemer != null) && (!string.IsNullOrEmpty(verzekeringNemer.AXValue)))
             {
                 if (verzekeringNemer.AXValue.Equals(clientID))
@@ -403,7 +403,7 @@ namespace IxroRio.Conversion
             else
                 xPath = "//OfferteAanvraag/Lening[0]/Leningdeel[" + leningDeelIndex.ToString() + "]/FinancieleDekking[" + financieleDekkingIndex.ToString() + "]/" + item;
 
-            return FindUsableData(axDataList, xPath);
+            return GlobalUtils.FindUsableData(axDataList, xPath);
         }
 
         public static AXData FindPremieAfsprakenItem(this List<AXData> axDataList, int leningDeelIndex, int financieleDekkingIndex, int premieAfsprakenIndex, string item)
@@ -423,7 +423,7 @@ namespace IxroRio.Conversion
             if (leningDeelIndex != NOT_FINANCIELE_DEKKING_INDEX)
             {
                 string xPath = "//OfferteAanvraag/Lening[0]/Leningdeel[" + leningDeelIndex.ToString() + "]/BancaireDekking[" + bancaireDekkingIndex.ToString() + "]/" + item;
-                bancaireDekkingItem = FindUsableData(axDataList, xPath);
+                bancaireDekkingItem = GlobalUtils.FindUsableData(axDataList, xPath);
             }
 
             return bancaireDekkingItem;

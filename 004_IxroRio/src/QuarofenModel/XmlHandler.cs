@@ -8,7 +8,7 @@ using QUASAREL.ServerLib.Xml;
 
 using IxroRio.General;
 using IxroRio.AXModel;
-using IxroRio.Conversion.TempData;
+using static IxroRio.Conversion.TempData;
 
 namespace IxroRio.QuarofenModel {
   internal class XmlHandler {
@@ -77,7 +77,7 @@ namespace IxroRio.QuarofenModel {
       if ((axData != null) && (_unhandledAxDataListElement != null)) {
         var node = _quarofenDataModel.CreateElement("UnhandledAxData");
         axData.AddAndLogAXError(errorMessage);
-        foreach (var propertyInfo in DataUtils.GetPropertyInfoArray(axData)) {
+        foreach (var propertyInfo in General.DataUtils.GetPropertyInfoArray(axData)) {
           var name = propertyInfo.Name as string;
           var value = propertyInfo.GetValue(axData, null);
           if (value != null) 
