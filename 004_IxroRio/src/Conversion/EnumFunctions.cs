@@ -30,6 +30,16 @@ namespace IxroRio.Conversion
             return Translate(axData, axConfig, xmlHandler, null);
         }
 
+        public static bool EnumMethod4BurgerlijkeStaatType(AXData axData, AX2QuarofenConfigData axConfig, List<AXData> axDataList, XmlHandler xmlHandler, SoortScenario scenario, string arrangement, string[] leningdeel)
+        {
+            return Translate(axData, axConfig, xmlHandler, null);
+        }
+
+        public static bool EnumMethod4CodeObjectType(AXData axData, AX2QuarofenConfigData axConfig, List<AXData> axDataList, XmlHandler xmlHandler, SoortScenario scenario, string arrangement, string[] leningdeel)
+        {
+            return Translate(axData, axConfig, xmlHandler, null);
+        }
+
         public static bool EnumMethod4CodeUitkeringType(AXData axData, AX2QuarofenConfigData axConfig, List<AXData> axDataList, XmlHandler xmlHandler, SoortScenario scenario, string arrangement, string[] leningdeel)
         {
             return Translate(axData, axConfig, xmlHandler, null);
@@ -38,6 +48,16 @@ namespace IxroRio.Conversion
         public static bool EnumMethod4OverbruggingsSoortType(AXData axData, AX2QuarofenConfigData axConfig, List<AXData> axDataList, XmlHandler xmlHandler, SoortScenario scenario, string arrangement, string[] leningdeel)
         {
             return Translate(axData, axConfig, xmlHandler, null);
+        }
+
+        public static bool EnumMethod4VerkoopOnderVoorwaardenConstructieType(AXData axData, AX2QuarofenConfigData axConfig, List<AXData> axDataList, XmlHandler xmlHandler, SoortScenario scenario, string arrangement, string[] leningdeel)
+        {
+            return Translate(axData, axConfig, xmlHandler, null);
+        }
+
+        public static bool EnumMethod4BooleanType(AXData axData, AX2QuarofenConfigData axConfig, List<AXData> axDataList, XmlHandler xmlHandler, SoortScenario scenario, string arrangement, string[] leningdeel)
+        {
+            return TranslateBoolean(axData, axConfig, xmlHandler);
         }
         #endregion
 
@@ -59,12 +79,24 @@ namespace IxroRio.Conversion
         /// </summary>
         private static bool Translate(AXData axData, AX2QuarofenConfigData axConfig, XmlHandler xmlHandler, Dictionary<int, int> table)
         {
-            bool translated = TranslateEnumValue(axData, table);
-            if (translated && axConfig != null && !string.IsNullOrEmpty(axConfig.Target))
-            {
-                translated = xmlHandler.WriteQuarofenDataModel(axConfig.Target, axData.TranslatedIntegerValue.ToString());
-            }
-            return translated;
+            return TranslateEnumValue(axData, table) && Write(axConfig, xmlHandler, axData.TranslatedIntegerValue.ToString());
+        }
+
+        /// <summary>
+        /// BooleanType ("J Ja", "N Nee") has no code: TranslatedIntegerValue becomes 1 or 0 and
+        /// Quarofen gets "True" or "False".
+        /// </summary>
+        private static bool TranslateBoolean(AXData axData, AX2QuarofenConfigData axConfig, XmlHandler xmlHandler)
+        {
+            axData.TranslatedIntegerValue = axData.ValueAsBool ? 1 : 0;
+            return Write(axConfig, xmlHandler, axData.ValueAsBool ? "True" : "False");
+        }
+
+        private static bool Write(AX2QuarofenConfigData axConfig, XmlHandler xmlHandler, string quarofenValue)
+        {
+            if (axConfig == null || string.IsNullOrEmpty(axConfig.Target))
+                return true;
+            return xmlHandler.WriteQuarofenDataModel(axConfig.Target, quarofenValue);
         }
 
         /// <summary>
