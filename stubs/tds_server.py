@@ -22,7 +22,6 @@ import socket
 import socketserver
 import sqlite3
 import struct
-import sys
 import threading
 import xml.etree.ElementTree as ET
 
@@ -30,12 +29,13 @@ SCHEMA = os.path.join(os.path.dirname(os.path.abspath(__file__)), "..", "003_Lor
 COLLATION = bytes([0x09, 0x04, 0xD0, 0x00, 0x34])  # Latin1_General_CI_AS
 INTN, NVARCHAR, DATETIMN = 0x26, 0xE7, 0x6F
 DONE, DONEPROC, DONEINPROC = 0xFD, 0xFE, 0xFF
-DONE_MORE, DONE_ERROR, DONE_COUNT = 0x01, 0x02, 0x10
+DONE_ERROR, DONE_COUNT = 0x02, 0x10
 DAY_ZERO = datetime.datetime(1900, 1, 1)
 
 
 def translate(tsql):
-    """The T-SQL of the schema in SQLite's words: an int IDENTITY key becomes SQLite's rowid key."""
+    """The schema's T-SQL in SQLite's words: an int IDENTITY key becomes SQLite's rowid key, and a
+    case-insensitive collation becomes NOCASE."""
     sql = re.sub(r"\bint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)", "INTEGER", tsql, flags=re.I)
     return re.sub(r"\bCOLLATE\s+\w+_CI_\w+", "COLLATE NOCASE", sql, flags=re.I)
 
@@ -111,7 +111,10 @@ class Handler(socketserver.BaseRequestHandler):
     def read_exactly(self, n):
         buf = b""
         while len(buf) < n:
-            chunk = self.request.recv(n - len(buf))
+            try:
+                chunk = self.request.recv(n - len(buf))
+            except ConnectionError:
+                chunk = b""
             if not chunk:
                 return None
             buf += chunk
