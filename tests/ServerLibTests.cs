@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using QUASAREL.ServerLib.Configuration;
 using QUASAREL.ServerLib.General;
@@ -54,16 +53,12 @@ namespace AutoAXImporter.Tests
         }
 
         [Fact]
-        public void WebConfigurationReadsAppSettingsAndTheMachineSpecificKey()
+        public void WebConfigurationReadsAppSettingsAndThePostfixedKey()
         {
             Assert.Equal("127.0.0.1", WebConfiguration.AppSettings("MAIL_HOST_FOR_SMTP"));
-            var map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            config.AppSettings.Settings.Remove("SETTING_" + Environment.MachineName);
-            config.AppSettings.Settings.Add("SETTING_" + Environment.MachineName, "this machine");
-            config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
-            Assert.Equal("this machine", WebConfiguration.MachineAppSetting("SETTING"));
+            // A key with a postfix (such as the machine name) wins over the plain key, which is the fallback.
+            Assert.Equal("specific", WebConfiguration.AppSettings("SETTING", "POSTFIX"));
+            Assert.Equal("127.0.0.1", WebConfiguration.AppSettings("MAIL_HOST_FOR_SMTP", "POSTFIX"));
         }
     }
 }
