@@ -120,7 +120,7 @@ namespace AutoAXImporter.Tests
             finally { Environment.SetEnvironmentVariable("PATH", path); }
         }
 
-        #region Helpers
+        #region Support
         private static string FindRoot(string dir)
         {
             while (!File.Exists(Path.Combine(dir, "AutoAXImporter.sln"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
