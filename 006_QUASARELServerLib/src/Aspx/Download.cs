@@ -107,6 +107,10 @@ namespace QUASAREL.ServerLib.Aspx
                     // cut short by browsers.
                     HttpContext.Current.Response.AppendHeader("Content-disposition", "attachment; filename=" + saveFileName);
                     HttpContext.Current.Response.Write(content);
+                    // Mono's Response.End does not always stop the page, which then rendered its
+                    // markup after the file: the file is sent first and anything after it dropped.
+                    HttpContext.Current.Response.Flush();
+                    HttpContext.Current.Response.SuppressContent = true;
                     HttpContext.Current.Response.End();
                     returnresult = true;
                 }
