@@ -61,7 +61,7 @@ namespace AutoAXImporter.Tests
 		{
 			var request = (HttpWebRequest)WebRequest.Create(BaseUrl + page);
 			request.AllowAutoRedirect = false;
-			request.Timeout = 60000;
+			request.Timeout = request.ReadWriteTimeout = 60000;
 			if (cookie != null) request.Headers.Add("Cookie", cookie);
 			if (form != null)
 			{
