@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AutoAXImporter;
+using IxroRio.Conversion;
 using QUASAREL.ServerLib.System;
 using Xunit;
 
@@ -97,6 +98,26 @@ namespace AutoAXImporter.Tests
             Get<Button>(form, "btnClearErrorInfo").PerformClick();
             Assert.Equal(Color.White, export.BackColor);
             Assert.Equal(string.Empty, Get<Label>(form, "lblInfo").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void ResultFilesMoveToTheExportFolderOrOnSevereErrorsToImporterErrors()
+        {
+            MainForm form = Show();
+            string ax = Path.Combine(_root, "AX"), export = Path.Combine(_root, "Export");
+            Get<TextBox>(form, "edtAXFolder").Text = ax;
+            Get<TextBox>(form, "edtQuarofenExportFolder").Text = export;
+            MethodInfo move = typeof(MainForm).GetMethod("MoveResultFiles", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (string name in new[] { "AX_1.xml", "AX_1.Export.xml", "SX_AX_1.xml", "AX_2.xml", "AX_2.Export.xml" })
+                File.WriteAllText(Path.Combine(ax, name), name);
+
+            move.Invoke(form, new object[] { "AX_1.xml", DataWalker.SIMPLE_ERROR });
+            move.Invoke(form, new object[] { "AX_2.xml", DataWalker.SEVERE_ERROR });
+
+            Assert.Empty(Directory.GetFiles(ax));
+            Assert.Equal(new[] { "AX_1.Export.xml", "AX_1.xml", "SX_AX_1.xml" }, Directory.GetFiles(export).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
+            Assert.Equal(new[] { "AX_2.Export.xml", "AX_2.xml" }, Directory.GetFiles(Path.Combine(export, "IMPORTER_ERRORS")).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
             form.Close();
         }
     }
