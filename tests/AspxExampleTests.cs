@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -21,10 +20,7 @@ namespace AutoAXImporter.Tests
 		{
 			var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
 			while (!Directory.Exists(Path.Combine(dir.FullName, "examples", "AspxExample"))) dir = dir.Parent;
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
+			int port = AXImporterDb.FreePort();
 			BaseUrl = "http://127.0.0.1:" + port + "/";
 			var start = new ProcessStartInfo("bash", "\"" + Path.Combine(dir.FullName, "examples", "AspxExample", "serve.sh") + "\" " + port)
 				{ UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
