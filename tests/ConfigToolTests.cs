@@ -71,5 +71,14 @@ namespace AutoAXImporter.Tests
             Assert.Equal("LeningDelen", dims[0].Comment);
             Assert.Equal(0, dims[1].QuarofenDimension);
         }
+
+        [Fact]
+        public void ConfigDimWalkerCopiesTheQuarofenDimensionToAnUnboundedArray()
+        {
+            var target = new List<AX2QuarofenConfigDimData> { new AX2QuarofenConfigDimData { ArrayPropertyType = "HypotheekOptiesEntiteitType", Dimension = -1 } };
+            var source = new List<AX2QuarofenConfigDimData> { new AX2QuarofenConfigDimData { ArrayPropertyType = "HypotheekOptiesEntiteitType", QuarofenDimension = 3 } };
+            Assert.True(new ConfigDimWalker(source).Copy(ref target));
+            Assert.Equal(3, target[0].QuarofenDimension);
+        }
     }
 }

@@ -71,9 +71,11 @@ namespace IxroRio.Configuration
                         var ax2QuarofenElement = _sourceAx2QuarofenConfigDimList.Find(T => T.ArrayPropertyType == _targetAx2QuarofenConfigDimList[i].ArrayPropertyType);
                         if (ax2QuarofenElement != null)
                         {
-                            // Never raises the dimension above the target's own Dimension, e.g.
-                            // source 5 and target Dimension 3 give 3.
-                            _targetAx2QuarofenConfigDimList[i].QuarofenDimension = Math.Min(ax2QuarofenElement.QuarofenDimension, _targetAx2QuarofenConfigDimList[i].Dimension);
+                            // Never raises the dimension above the target's own Dimension (unless it is
+                            // negative, i.e. unbounded), e.g. source 5 and target Dimension 3 give 3.
+                            _targetAx2QuarofenConfigDimList[i].QuarofenDimension = _targetAx2QuarofenConfigDimList[i].Dimension < 0
+                                ? ax2QuarofenElement.QuarofenDimension
+                                : Math.Min(ax2QuarofenElement.QuarofenDimension, _targetAx2QuarofenConfigDimList[i].Dimension);
                             // Comments accumulate with " AND " when the target already has one, so
                             // repeated copies keep growing the text.
                             _targetAx2QuarofenConfigDimList[i].Comment = String.IsNullOrEmpty(_targetAx2QuarofenConfigDimList[i].Comment) ? ax2QuarofenElement.Comment : _targetAx2QuarofenConfigDimList[i].Comment + " AND " + ax2QuarofenElement.Comment; 
