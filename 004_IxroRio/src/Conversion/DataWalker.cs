@@ -259,8 +259,9 @@ namespace IxroRio.Conversion
                             Logger.WriteToLog(LogSource.EventLog,
                                 "Exception in IxroRio.Conversion.DataWalker.Convert():");
                             Logger.WriteToLog(LogSource.EventLog, exc.Message);
-                            // An exception in one item is logged but adds nothing to the result,
-                            // so the conversion can still report NO_ERROR.
+                            // An exception in one item is logged and counted as a simple error,
+                            // and the walk continues with the next item.
+                            conversionResult++;
                             continue;
                         }
                     }
@@ -452,6 +453,7 @@ namespace IxroRio.Conversion
                                       axData, axConfig,
                                       out handleEnumTypeResult))
             {
+                handleEnumTypeResult = false;
                 if (Properties.Settings.Default.DumpDataWithEnumFunctionError)
                 {
                     _xmlHandler.DumpUnhandledAxData(axData,
@@ -459,8 +461,8 @@ namespace IxroRio.Conversion
                         axData.OriginalAXType + " of returnwaarde false");
                 }
             }
-            // When no method is found, TryCallStaticFunction leaves the result at true, so a
-            // missing enum method counts as success and is only dumped.
+            // When no method is found, the result is set to false, so a missing enum method
+            // counts as a failure.
             return handleEnumTypeResult;
         }
         private bool HandleDateType(AXData axData, AX2QuarofenConfigData axConfig)
@@ -696,10 +698,9 @@ namespace IxroRio.Conversion
             bool converted = true;
             for (int index = 0; index < Initialiser.MAX_LENINGDELEN; index++)
             {
-                // The && operator short-circuits, so after the first failing loan part the later
-                // indices are not processed and their _leningdeel entries keep values from an
-                // earlier run.
-                converted = converted && DetermineAndSaveLeningDeel(index);
+                // Every loan part is processed, also after an earlier one has failed; the result
+                // is false if any part fails.
+                converted = DetermineAndSaveLeningDeel(index) && converted;
             }
             return converted;
         }
