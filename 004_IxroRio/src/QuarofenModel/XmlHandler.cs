@@ -280,6 +280,7 @@ namespace IxroRio.QuarofenModel {
         XmlUtils.WriteElement(_quarofenDataModel, node, "AlimentatieBedrag", alimentatieBedrag);
         XmlUtils.WriteElement(_quarofenDataModel, node, "AlimentatieBetaler", (isForClient ? "0" : "1"));
         XmlUtils.WriteElement(_quarofenDataModel, node, "AlimentatieInkomstenOntvanger", (isForClient ? "0" : "1"));
+        result = true;
       }
       return result;
     }
