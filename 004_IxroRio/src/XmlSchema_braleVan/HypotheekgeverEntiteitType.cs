@@ -257,6 +257,7 @@ namespace IxroRio.XmlSchema_braleVan {
             }
             set {
                 this.emailadresField = value;
+                this.emailadresFieldSpecified = (value != null);
             }
         }
         

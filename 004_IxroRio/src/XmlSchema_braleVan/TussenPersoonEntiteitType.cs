@@ -193,6 +193,7 @@ namespace IxroRio.XmlSchema_braleVan {
             }
             set {
                 this.emailadresField = value;
+                this.emailadresFieldSpecified = (value != null);
             }
         }
         
