@@ -56,9 +56,10 @@ namespace AXImporterLib.ActionUtils
                         using (StreamReader sr = new StreamReader(_sbfInUseFileName))
                         {
                             string lin = null;
-                            while (!string.IsNullOrEmpty(lin = sr.ReadLine()))
+                            while ((lin = sr.ReadLine()) != null)
                             {
-                                if (!lin.ToUpper().Contains(usedAXFileName.ToUpper()))
+                                if (lin.Length == 0) continue;
+                                if (!(lin.ToUpper().StartsWith("NAME=") && lin.Substring(5).ToUpper() == usedAXFileName.ToUpper()))
                                 {
                                     sw.WriteLine(lin);
                                     altSbfFileExists = true;
