@@ -23,10 +23,12 @@ namespace QUASAREL.ServerLib.DataUtilities
         public static bool TableRowExists(this SqlConnection dbConnection, string tableName, string keyName, int keyValue)
         {
             bool ret = false;
+            bool opened = false;
 
             try
             {
                 dbConnection.Open();
+                opened = true;
                 var cmd = new SqlCommand("SELECT 1 FROM " + tableName + " WHERE " + keyName + "=@keyValue", dbConnection);
                 cmd.Parameters.AddWithValue("@keyValue", keyValue);
                 var rdr = cmd.ExecuteReader(CommandBehavior.SingleRow);
@@ -39,6 +41,14 @@ namespace QUASAREL.ServerLib.DataUtilities
                 Logger.WriteToLog(LogSource.Server, "Er is een Exception opgetreden in TableRowExists:");
                 Logger.WriteToLog(LogSource.Server, "tableName=" + tableName + ", keyName=" + keyName + ", keyValue=" + keyValue);
                 Logger.WriteToLog(LogSource.Server, ex.Message);
+            }
+            finally
+            {
+                if (opened)
+                {
+                    // Closing the connection also closes any open reader on it.
+                    dbConnection.Close();
+                }
             }
 
             return ret;
