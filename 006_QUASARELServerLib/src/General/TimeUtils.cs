@@ -70,8 +70,8 @@ namespace QUASAREL.ServerLib.General
 
         public static bool IsAfterToday(this DateTime dateTime)
         {
-            // True only for dates after tomorrow's midnight; any time tomorrow does not count.
-            return dateTime > (DateTime.Today + new TimeSpan(24, 0, 0));
+            // True for any time from tomorrow's midnight onward; any time today does not count.
+            return dateTime >= (DateTime.Today + new TimeSpan(24, 0, 0));
         }
 
         #endregion
