@@ -76,9 +76,9 @@ namespace QUASAREL.ServerLib.Xml
             if (obj != null)
             {
                 xmlDocument = new XmlDocument();
-                // The default root name is the full type name. Generic type names contain
-                // characters such as '`' and '[' and fail as element names.
-                xmlDocument.AppendChild(xmlDocument.CreateElement(String.IsNullOrEmpty(rootName) ? obj.GetType().ToString() : rootName));
+                // The default root name is the full type name. Characters such as '`', '[' and '+'
+                // in generic or nested type names are encoded to form a valid element name.
+                xmlDocument.AppendChild(xmlDocument.CreateElement(String.IsNullOrEmpty(rootName) ? XmlConvert.EncodeName(obj.GetType().ToString()) : rootName));
 
                 // DeclaredOnly excludes inherited properties. Indexers would throw on GetValue
                 // with null index arguments.
