@@ -93,9 +93,8 @@ namespace QUASAREL.ServerLib.Xml
                     Logger.WriteToLog(LogSource.Server, "InvalidOperationException in Serialization.SerializeObject<T> voor type T=" + typeof(T).ToString() + ":");
                     Logger.WriteToLog(LogSource.Server, ioex.Message);
                     Logger.WriteToLog(LogSource.Server, "  InnerException:");
-                    // Assumes InnerException is set. XmlSerializer usually wraps the cause, but if
-                    // it is null this line throws NullReferenceException out of the catch.
-                    Logger.WriteToLog(LogSource.Server, ioex.InnerException.Message);
+                    // XmlSerializer usually wraps the cause, but InnerException may be null.
+                    Logger.WriteToLog(LogSource.Server, (ioex.InnerException != null) ? ioex.InnerException.Message : "(none)");
                 }
                 catch (Exception ex)
                 {   // Catch the Exception and write it to the Logger.
@@ -189,9 +188,8 @@ namespace QUASAREL.ServerLib.Xml
                     Logger.WriteToLog(LogSource.Server, "InvalidOperationException in Serialization.DeserializeObjectFromFile<T> voor type T=" + typeof(T).ToString() + ":");
                     Logger.WriteToLog(LogSource.Server, ioex.Message);
                     Logger.WriteToLog(LogSource.Server, "  InnerException:");
-                    // Same assumption as above: a null InnerException throws from inside the
-                    // catch.
-                    Logger.WriteToLog(LogSource.Server, ioex.InnerException.Message);
+                    // Same as above: InnerException may be null.
+                    Logger.WriteToLog(LogSource.Server, (ioex.InnerException != null) ? ioex.InnerException.Message : "(none)");
                 }
                 catch (Exception ex)
                 {   // Catch the Exception and write it to the Logger.
