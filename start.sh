@@ -4,7 +4,7 @@
 # window opens on a virtual one (Xvfb).
 set -euo pipefail
 cd "$(dirname "$0")"
-out="$PWD/002_AutoAXImporter/bin/Release/net48"
+out="$PWD/AutoAXImporter/bin/Release/net48"
 [ -f "$out/AutoAXImporter.exe" ] || dotnet build AutoAXImporter.sln -c Release
 export MONO_IOMAP=all LANG=nl_NL.UTF-8 PATH="$PWD/stubs:$PATH"
 trap 'kill $(jobs -p) 2>/dev/null' EXIT

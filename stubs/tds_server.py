@@ -5,7 +5,7 @@ It speaks the part of SQL Server's TDS protocol (7.4, no encryption) that System
 uses for DbLib's Company and AXMessage calls: PRELOGIN, LOGIN7, SQL batches and sp_executesql
 calls with int and nvarchar parameters, answering with result sets of int, nvarchar and datetime
 columns. Every statement is run by SQLite (in memory) with its parameters bound, never spliced in.
-At its start it creates the tables from 003_LorveLorImporterDbLib/sql/AXImporterDb.sql, with the
+At its start it creates the tables from LorveLorImporter.DbLib/sql/AXImporterDb.sql, with the
 few T-SQL words that SQLite lacks translated. Dates sent as text are stored as sent, so they
 compare and sort as text, which keeps their order for one fixed format (yyyy/MM/dd HH:mm:ss).
 
@@ -25,7 +25,7 @@ import struct
 import threading
 import xml.etree.ElementTree as ET
 
-SCHEMA = os.path.join(os.path.dirname(os.path.abspath(__file__)), "..", "003_LorveLorImporterDbLib", "sql", "AXImporterDb.sql")
+SCHEMA = os.path.join(os.path.dirname(os.path.abspath(__file__)), "..", "LorveLorImporter.DbLib", "sql", "AXImporterDb.sql")
 COLLATION = bytes([0x09, 0x04, 0xD0, 0x00, 0x34])  # Latin1_General_CI_AS
 INTN, NVARCHAR, DATETIMN = 0x26, 0xE7, 0x6F
 DONE, DONEPROC, DONEINPROC = 0xFD, 0xFE, 0xFF
