@@ -24,7 +24,7 @@ namespace AXImporterLib.ActionUtils
 
         public static int ConvertLorveLorToQuarofen(string axFolder, string quarofenExportFolder, string hdnOutputFolder, string axFileName, out LorveLorImporter.DataModelLib.SqlModelData.AXMessageData axMessageData)
         {
-            int errorCode = 0;
+            int errorCode = IxroRio.Conversion.DataWalker.NO_ERROR;
             axMessageData = null;
             if (string.IsNullOrEmpty(quarofenExportFolder)) { quarofenExportFolder = axFolder; }
             string quarofenAsciiFileName = StringUtils.SetTrailingDelimiter(quarofenExportFolder, '\\') + FileSystem.InsertExtension(axFileName, Actions.EXPORTFILE_EXTENSION);
@@ -50,19 +50,19 @@ namespace AXImporterLib.ActionUtils
                     {
                         File.Delete(quarofenAsciiFileName);
                         Logger.WriteToLog(LogSource.AUTOAXIMPORTER, "SEVERE_ERROR in Actions.ConvertLorveLorToQuarofen: FincryptE.exe kan niet worden gevonden om het Quarofen-importbestand te encrypten");
-                        errorCode = 1000;
+                        errorCode = IxroRio.Conversion.DataWalker.SEVERE_ERROR;
                     }
                 }
                 else
                 {
                     Logger.WriteToLog(LogSource.AUTOAXIMPORTER, "SEVERE_ERROR in Actions.ConvertLorveLorToQuarofen: MessageWalker.Walk levert een fout op");
-                    errorCode = 1000;
+                    errorCode = IxroRio.Conversion.DataWalker.SEVERE_ERROR;
                 }
             }
             catch (Exception ex)
             {
                 Logger.WriteToLog(LogSource.AUTOAXIMPORTER, "Exception in Actions.ConvertLorveLorToQuarofen: " + ex.Message);
-                errorCode = 1000;
+                errorCode = IxroRio.Conversion.DataWalker.SEVERE_ERROR;
             }
             Logger.WriteToLog(LogSource.AUTOAXIMPORTER, "Einde conversie AX-bericht.");
             Logger.WriteToLog(LogSource.AUTOAXIMPORTER, "==============================================================================================" + CRLF);

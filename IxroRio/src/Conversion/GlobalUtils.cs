@@ -111,7 +111,7 @@ namespace IxroRio.Conversion
         {
             var foundLeningDelen = axDataList.FindAll(T => T.AXPath.EndsWith("CodeLeningDeel"));
 
-            return foundLeningDelen.Count <= 5;
+            return foundLeningDelen.Count <= Initialiser.MAX_LENINGDELEN;
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace IxroRio.Conversion
                     // Loan part names are scanned first, then up to three coverage entries per
                     // part, across parts 0 to 4. The first match anywhere returns at once. The
                     // match ignores case and accepts either phrase.
-                    for (int leningDeel = 0; leningDeel < 5; leningDeel++)
+                    for (int leningDeel = 0; leningDeel < Initialiser.MAX_LENINGDELEN; leningDeel++)
                     {
                         if (axDataList.AXValueContains("//OfferteAanvraag/Lening[0]/Leningdeel[" + leningDeel.ToString() + "]/ProductNaam", "special line", "spaardoel"))  // Hypotheekvorm Spaarhypotheek
                         {

@@ -148,9 +148,9 @@ namespace IxroRio.Conversion
                     if (axBoxEenBedrag == null)
                     {
                         AXData axSoortUitkering = axDataList.FindUsableData(axData.AXPath.Replace(@"VakantieToeslag", @"SoortUitkering"));
-                        // When SoortUitkering translates to -999, the method stops before trying
-                        // BrutoJaarUitkering. It returns false without dumping the item.
-                        if ((axSoortUitkering != null) && (axSoortUitkering.TranslatedIntegerValue == -999))
+                        // When SoortUitkering translates to GEEN_QUAROFEN_WAARDE, the method stops before
+                        // trying BrutoJaarUitkering. It returns false without dumping the item.
+                        if ((axSoortUitkering != null) && (axSoortUitkering.TranslatedIntegerValue == EnumFunctions.GEEN_QUAROFEN_WAARDE))
                             return false;   // er is geen correct zoekbaar brutojaarbedrag
 
                         axBoxEenBedrag = axDataList.FindUsableData(axData.AXPath.Replace(@"VakantieToeslag", @"BrutoJaarUitkering"));
