@@ -225,43 +225,35 @@ namespace IxroRio.Conversion
 
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Taxatieaanvraag/_Root/TaxatieVia", "0");        // 0 = NVM
 
-            // #290
             //<LegitimatieDatum>1-1-2014</LegitimatieDatum> 1-1-{currentyear}
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/ClientGegevens/LegitimatieDatum", DefaultDateString);
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/PartnerGegevens/LegitimatieDatum", DefaultDateString);
 
-            // #290
             //<LegitimatieType>0</LegitimatieType> 1
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/ClientGegevens/LegitimatieType", "1");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/PartnerGegevens/LegitimatieType", "1");
 
-            // #290
             //<LegitimatieNummer /> 1234
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/ClientGegevens/LegitimatieNummer", "1234");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/PartnerGegevens/LegitimatieNummer", "1234");
 
-            // #290
             //<LegitimatiePlaats /> N.O.T.G.
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/ClientGegevens/LegitimatiePlaats", "N.O.T.G.");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/AlgemeneGegevens/_Root/PartnerGegevens/LegitimatiePlaats", "N.O.T.G.");
 
-            // #290
             //<Heeft_Hypotheekverleden>0</Heeft_Hypotheekverleden> 2
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/HypVerledenClient/_Root/HeeftHypotheekverleden", "2");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/HypVerledenPartner/_Root/HeeftHypotheekverleden", "2");
                 
-            // #290
             //<HuidigeWoonSituatieClient>1</HuidigeWoonSituatieClient>  0
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/OnderpandGegevens/_Root/Specificatiegegevens/HuidigeWoonSituatieClient", "0");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/OnderpandGegevens/_Root/Specificatiegegevens/HuidigeWoonSituatiePartner", "0");
 
-            // #290
             //<ArbeidsverledenFeitelijk>0</ArbeidsverledenFeitelijk> {currentyear} - 1998
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/InkomenGegevens/_Root/SpecInkomenClient/ArbeidsverledenFeitelijk", 
                 (DateTime.Now.Year-1998).ToString());
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/InkomenGegevens/_Root/SpecInkomenPartner/ArbeidsverledenFeitelijk", 
                     (DateTime.Now.Year - 1998).ToString());
-            // #290
             //<Eigenwoningreserve /> 0
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/HypVerledenClient/_Root/Eigenwoningreserve", "0");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/HypVerledenPartner/_Root/Eigenwoningreserve", "0");
@@ -276,7 +268,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/EigenWoningReserveNotDefault", "True");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopBestaandeBouw/_Root/EigenWoningReserveNotDefault", "True");
 
-            // #290
             //<EigenWoningReservePartner /> 0
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/EigenWoningReservePartner", "0");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopBestaandeBouw/_Root/EigenWoningReservePartner", "0");
@@ -286,7 +277,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/EigenWoningReservePartnerNotDefault", "True");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopBestaandeBouw/_Root/EigenWoningReservePartnerNotDefault", "True");
 
-            // #290
             //<Eigendomspercentage /> 100
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/OnderpandGegevens/_Root/Onderpand/_Root/Eigendomspercentage", "100");
             // The client owns 100 percent and the partner 0. The next two writes repeat values
@@ -296,14 +286,12 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/OnderpandGegevens/_Root/Onderpand/_Root/Eigendomspercentage", "100");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/HuidigeSituatie/_Root/HuidigeWoonsituatieClient/_Root/HuidigeWoonsituatie/Koop/EigendomsPercentageClient", "100");
 
-            // #290
             //<NotariskostenLevering /> 0,00
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/NotariskostenLevering", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/NotariskostenLeveringNotDefault", "True");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopBestaandeBouw/_Root/NotariskostenLevering", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopBestaandeBouw/_Root/NotariskostenLeveringNotDefault", "True");
 
-            // #290
             //<NotariskostenHypotheek /> 0,00
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/NotariskostenHypotheek", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/NotariskostenHypotheekNotDefault", "True");
@@ -316,7 +304,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Oversluiten/_Root/NotariskostenHypotheek", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Oversluiten/_Root/NotariskostenHypotheekNotDefault", "True");
 
-            // #290
             //<Makelaarscourtage /> 0,00
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/Makelaarscourtage", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/MakelaarscourtageNotDefault", "True");
@@ -331,7 +318,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Verhogen/_Root/Overdrachtsbelasting", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Oversluiten/_Root/Overdrachtsbelasting", "0,00");
 
-            // #290
             //<Taxatiekosten /> 0,00
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopBestaandeBouw/_Root/Taxatiekosten", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopBestaandeBouw/_Root/TaxatiekostenNotDefault", "True");
@@ -342,7 +328,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Oversluiten/_Root/Taxatiekosten", "0,00");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Oversluiten/_Root/TaxatiekostenNotDefault", "True");
 
-            // #290
             //<NHG /> False
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/NHG", "False");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/AankoopNieuwbouw/_Root/BorgtochtprovisieNHG", "0,00");
@@ -363,7 +348,6 @@ namespace IxroRio.Conversion
             // NotDefault flag.
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/Oversluiten/_Root/Boeterente", "0,00");
 
-            // #290
             //<UitgangsSituatie /> 21
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(1) + @"GemengdeVerzekeringen/_Root/UitgangsSituatie", "21");
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(1) + @"BelegingsRekening/_Root/UitgangsSituatie", "21");
@@ -380,7 +364,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/HypotheekConstructie/_Root/BelegingsRekening/_Root/UitgangsSituatie", "21");
 
 
-            // #290
             //<FiscaleBehandeling /> 5
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(1) + @"GemengdeVerzekeringen/_Root/FiscaleBehandeling", "5");
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(1) + @"BelegingsRekening/_Root/FiscaleBehandeling", "5");
@@ -396,7 +379,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/HypotheekConstructie/_Root/GemengdeVerzekering/_Root/FiscaleBehandeling", "5");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/HypotheekConstructie/_Root/BelegingsRekening/_Root/FiscaleBehandeling", "5");
 
-            // #290
             //<BedragDaaltNaarClient /> 0
             //<BedragDaaltNaarPartner /> 0
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(1) + @"RisicoVerzekering/_Root/BedragDaaltNaarClient", "0");
@@ -413,7 +395,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/HypotheekConstructie/_Root/RisicoVerzekering/_Root/BedragDaaltNaarClient", "0");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/HypotheekConstructie/_Root/RisicoVerzekering/_Root/BedragDaaltNaarPartner", "0");
 
-            // #290
             //<AnnPercClient /> 6
             //<AnnPercPartner /> 6
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(1) + @"RisicoVerzekering/_Root/AnnPercClient", "6");
@@ -430,7 +411,6 @@ namespace IxroRio.Conversion
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/HypotheekConstructie/_Root/RisicoVerzekering/_Root/AnnPercClient", "6");
             xmlHandler.WriteQuarofenDataModel(@"/Zallalor/_Root/Scenarios/_Root/HypotheekConstructie/_Root/RisicoVerzekering/_Root/AnnPercPartner", "6");
 
-            // #290
             //<BestaandeMaatschappij /> ZZ Anders
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(1) + @"RisicoVerzekering/_Root/BestaandMaatschappij", "ZZ Anders");
             xmlHandler.WriteQuarofenDataModel(GlobalUtils.LeningDelenPreTarget(2) + @"RisicoVerzekering/_Root/BestaandMaatschappij", "ZZ Anders");
