@@ -75,9 +75,9 @@ namespace AXImporterLib.ActionUtils
                     _sbfInUseFileName = string.Empty;
                     reset = true;
                 }
-                catch (Exception asmEx)
+                catch (Exception ex)
                 {
-                    Logger.WriteToLog(LogSource.AUTOAXIMPORTER, "Exception in AutoAXImporter.ActionUtils.AXFolderReader.ResetSBFInUseFile(string usedAXFileName): " + asmEx.Message);
+                    Logger.WriteToLog(LogSource.AUTOAXIMPORTER, "Exception in AutoAXImporter.ActionUtils.AXFolderReader.ResetSBFInUseFile(string usedAXFileName): " + ex.Message);
                     reset = false;
                 }
             }

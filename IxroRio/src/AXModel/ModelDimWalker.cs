@@ -75,19 +75,19 @@ namespace IxroRio.AXModel
 
     private void RegisterProperty(string arrayPropertyType, string dimension, int quarofenDimension, string comment)
     {
-      AX2QuarofenConfigDimData x2fDimData;
+      AX2QuarofenConfigDimData ax2QuarofenConfigDimData;
       try
       {
-        x2fDimData = new AX2QuarofenConfigDimData() { ArrayPropertyType = arrayPropertyType, Dimension = Convert.ToInt32(dimension), QuarofenDimension = quarofenDimension, Comment = comment };
+        ax2QuarofenConfigDimData = new AX2QuarofenConfigDimData() { ArrayPropertyType = arrayPropertyType, Dimension = Convert.ToInt32(dimension), QuarofenDimension = quarofenDimension, Comment = comment };
       }
       catch
       {
         // Convert.ToInt32 throws on a non-numeric value such as "unbounded", and that entry is
         // then kept with Dimension -1 instead of being dropped.
-        x2fDimData = new AX2QuarofenConfigDimData() { ArrayPropertyType = arrayPropertyType, Dimension = ERROR_DIMENSION, QuarofenDimension = quarofenDimension, Comment = comment };
+        ax2QuarofenConfigDimData = new AX2QuarofenConfigDimData() { ArrayPropertyType = arrayPropertyType, Dimension = ERROR_DIMENSION, QuarofenDimension = quarofenDimension, Comment = comment };
       }
 
-      this._ax2QuarofenConfigDimList.Add(x2fDimData);
+      this._ax2QuarofenConfigDimList.Add(ax2QuarofenConfigDimData);
     }
   }
 }
