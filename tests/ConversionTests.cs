@@ -104,6 +104,24 @@ namespace AutoAXImporter.Tests
         }
 
         [Fact]
+        public void ASecondMortgageCountsTheExPartnerBuyoutBesideTheValuationCost()
+        {
+            string message = File.ReadAllText("data/AXBestaandeBouw.xml")
+                .Replace("<Regeling>01 eerste hypotheek (nieuw)</Regeling>", "<HypotheekBedrag>300000.00</HypotheekBedrag><Regeling>04 onderhands</Regeling>")
+                .Replace("<NHG>", "<AfkoopExPartner>20000.00</AfkoopExPartner><NHG>")
+                .Replace("<Koopsom>", "<KostenTaxatie>500.00</KostenTaxatie><Koopsom>");
+            string export = Path.Combine(TempFolder(), "AX_1.Export.xml");
+            Convert(Walk(message), export, null);
+            var model = new XmlDocument();
+            model.Load(export);
+            string scenario = "/Zallalor/_Root/Scenarios/_Root/TweedeHypotheek/_Root/";
+            Assert.Equal(20000d, double.Parse(model.SelectSingleNode(scenario + "BedragAfkoopExPartner").InnerText));
+            Assert.Equal(500d, double.Parse(model.SelectSingleNode(scenario + "Taxatiekosten").InnerText));
+            // What the mortgage leaves after the buyout and the valuation is other financing costs.
+            Assert.Equal(279500d, double.Parse(model.SelectSingleNode(scenario + "OverigeFinancieringskosten").InnerText));
+        }
+
+        [Fact]
         public void AXFormatterWritesTheMessageAsAReportBesideIt()
         {
             string file = Path.Combine(TempFolder(), "AX_1.xml");

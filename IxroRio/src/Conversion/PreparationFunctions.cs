@@ -214,16 +214,16 @@ namespace IxroRio.Conversion
             {
                 case SoortScenario.TweedeHypotheek:
                     axConfig.Target = @"/Zallalor/_Root/Scenarios/_Root/TweedeHypotheek/_Root/BedragAfkoopExPartner";
-                    QuarofenKosten.TaxatieKosten = axData.AXValue;
+                    QuarofenKosten.BedragAfkoopExPartner = axData.AXValue;
                     //Alle vier scenarios hebben ook deze regel nodig dus een goto
                     goto case SoortScenario.Nieuwbouw;
                 case SoortScenario.Verhogen:
                     axConfig.Target = @"/Zallalor/_Root/Scenarios/_Root/Verhogen/_Root/BedragAfkoopExPartner";
-                    QuarofenKosten.TaxatieKosten = axData.AXValue;
+                    QuarofenKosten.BedragAfkoopExPartner = axData.AXValue;
                     goto case SoortScenario.Nieuwbouw;
                 case SoortScenario.Oversluiten:
                     axConfig.Target = @"/Zallalor/_Root/Scenarios/_Root/Oversluiten/_Root/BedragAfkoopExPartner";
-                    QuarofenKosten.TaxatieKosten = axData.AXValue;
+                    QuarofenKosten.BedragAfkoopExPartner = axData.AXValue;
                     goto case SoortScenario.Nieuwbouw;
                 default:
                     xmlHandler.DumpUnhandledAxData(axData, @"PrepAfkoopExPartner: onjuist scenario: " + scenario.ToString());
