@@ -52,6 +52,33 @@ namespace AutoAXImporter.Tests
             Assert.EndsWith("\t" + marker, line);
         }
 
+        private static void LogBesideAFileNamedLog()
+        {
+            Logger.WriteToLog(LogSource.Server, "no log folder");
+        }
+
+        [Fact]
+        public void LoggingDoesNotThrowWhenTheLogFolderCannotBeCreated()
+        {
+            // A domain whose base folder holds a file named Log, where the log folder would go.
+            string folder = Path.Combine(Path.GetTempPath(), "nolog_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Log"), "");
+            foreach (string assembly in new[] { typeof(Logger).Assembly.Location, typeof(ServerLibTests).Assembly.Location })
+            {
+                File.Copy(assembly, Path.Combine(folder, Path.GetFileName(assembly)));
+            }
+            AppDomain domain = AppDomain.CreateDomain("nolog", null, new AppDomainSetup { ApplicationBase = folder });
+            try
+            {
+                domain.DoCallBack(LogBesideAFileNamedLog);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         [Fact]
         public void WebConfigurationReadsAppSettingsAndThePostfixedKey()
         {

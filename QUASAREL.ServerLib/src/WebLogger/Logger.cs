@@ -89,7 +89,14 @@ namespace QUASAREL.ServerLib.WebLogger
 		}
 		private static string GenerateLogFile(string baseFileName)
 		{
-			global::System.IO.Directory.CreateDirectory(LogDirName);
+			// A folder that cannot be created fails the write, which WriteToLog swallows.
+			try
+			{
+				global::System.IO.Directory.CreateDirectory(LogDirName);
+			}
+			catch(Exception)
+			{
+			}
 			return (LogDirName + LogFileName(baseFileName));
 		}
 		/// <summary>
